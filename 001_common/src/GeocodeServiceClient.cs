@@ -270,3 +270,31 @@ public class GeocodeServiceClient : System.ServiceModel.ClientBase<IGeocodeServi
         }
     }
 }
+
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+public class GeocodeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    public GeocodeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public dev.virtualearth.net.webservices.v1.geocode.GeocodeResponse Result {
+        get {
+            base.RaiseExceptionIfNecessary();
+            return ((dev.virtualearth.net.webservices.v1.geocode.GeocodeResponse)(this.results[0]));
+        }
+    }
+}
+
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+public class ReverseGeocodeCompletedEventArgs : GeocodeCompletedEventArgs {
+    
+    public ReverseGeocodeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(results, exception, cancelled, userState) {
+    }
+}

@@ -159,4 +159,26 @@ namespace dev.virtualearth.net.webservices.v1.common {
         [System.Runtime.Serialization.EnumMemberAttribute()]
         ServerError = 2,
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ResponseSummary", Namespace="http://dev.virtualearth.net/webservices/v1/common")]
+    public class ResponseSummary {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public dev.virtualearth.net.webservices.v1.common.ResponseStatusCode StatusCode { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string FaultReason { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Location", Namespace="http://dev.virtualearth.net/webservices/v1/common")]
+    public class Location {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public double Latitude { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public double Longitude { get; set; }
+    }
 }
